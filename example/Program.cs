@@ -1,5 +1,4 @@
 // The Unity host's part: builds and starts the scene, then runs a frame a line.
-using System;
 using UnityEngine;
 
 public static class Program

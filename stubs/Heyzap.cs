@@ -1,5 +1,4 @@
 // Stand-in for the Heyzap SDK: each call prints a line.
-using System;
 
 namespace Heyzap;
 

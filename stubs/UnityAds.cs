@@ -1,5 +1,4 @@
 // Stand-in for the Unity Ads SDK: each call prints a line.
-using System;
 
 namespace UnityEngine.Advertisements;
 

@@ -1,6 +1,4 @@
 // Stand-in for the Unity engine: the members that the project calls.
-using System;
-using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine;
