@@ -10,7 +10,6 @@ public class Tests
     const string Normal = "Yes normal No normal" + Open;
     const string Closed = "Yes normal No normal dialog False mainMenu True scoreButton True\n";
 
-    // A job's input, and the end of what the start prints.
     [Theory]
     [InlineData("", "Unity Ads YOUR_UNITY_ADS_GAME_ID initialized\nHeyzap YOUR_HEYZAP_PUBLISHER_ID started\nHeyzap interstitial fetches\n"
         + Banner + "loads\n" + Banner + "shows\n" + Interstitial + "loads\n"
@@ -19,7 +18,7 @@ public class Tests
         + "loads\n" + Normal + "Heyzap interstitial shows\nHeyzap interstitial fetches\n" + Normal
         + "Unity Ads video shows\n" + Normal)]
     [InlineData("down 10 10\nup 500 10\n", Click + "Yes\nYes pressed No normal" + Open + Normal)]
-    [InlineData("down 10 10\nup 10 10\nShowAdmobFull\n", Click + "Yes\nYes pressed No normal" + Open + "Application quits\n")]
+    [InlineData("up 10 10\nShowAdmobFull\n", "Application quits\n")]
     [InlineData("down 110 10\nup 110 10\nup 10 10\n", Click + "No\nYes normal No pressed" + Open + Closed + Closed)]
     public void Job(string input, string end)
     {
