@@ -23,6 +23,8 @@ public class Admanager : MonoBehaviour
         UnityEngine.Advertisements.Advertisement.Initialize("YOUR_UNITY_ADS_GAME_ID");
         Heyzap.HeyzapAds.start("YOUR_HEYZAP_PUBLISHER_ID", Heyzap.HeyzapAds.FLAG_NO_OPTIONS);
         Heyzap.HZInterstitialAd.fetch();
+        bannerView?.Destroy();
+        interstitial?.Destroy();
         bannerView = new BannerView("YOUR_ADMOB_BANNER_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
         interstitial = new InterstitialAd("YOUR_ADMOB_INTERSTITIAL_UNIT_ID");
         BannerLaod();

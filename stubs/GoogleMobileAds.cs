@@ -1,5 +1,4 @@
-// Stand-in for the AdMob SDK: each load and show prints a line.
-using System;
+// Stand-in for the AdMob SDK: each call prints a line.
 
 namespace GoogleMobileAds.Api;
 
@@ -41,6 +40,11 @@ public class BannerView
     public void Show()
     {
         Console.WriteLine(ad + " shows");
+    }
+
+    public void Destroy()
+    {
+        Console.WriteLine(ad + " destroys");
     }
 }
 

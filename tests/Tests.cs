@@ -11,9 +11,9 @@ public class Tests
     const string Closed = "Yes normal No normal dialog False mainMenu True scoreButton True\n";
 
     [Theory]
-    [InlineData("", "Unity Ads YOUR_UNITY_ADS_GAME_ID initialized\nHeyzap YOUR_HEYZAP_PUBLISHER_ID started\nHeyzap interstitial fetches\n"
-        + Banner + "loads\n" + Banner + "shows\n" + Interstitial + "loads\n"
-        + Banner + "shows\n" + Banner + "loads\n" + Banner + "shows\n")]
+    [InlineData("InitializADS\n", Banner + "shows\n" + Banner + "loads\n" + Banner + "shows\n"
+        + "Unity Ads YOUR_UNITY_ADS_GAME_ID initialized\nHeyzap YOUR_HEYZAP_PUBLISHER_ID started\nHeyzap interstitial fetches\n"
+        + Banner + "destroys\n" + Interstitial + "destroys\n" + Banner + "loads\n" + Banner + "shows\n" + Interstitial + "loads\n" + Normal)]
     [InlineData("ShowAdmobFull\nshowHZpInterstitial\nshowUnityAds\n", Interstitial + "shows\n" + Interstitial
         + "loads\n" + Normal + "Heyzap interstitial shows\nHeyzap interstitial fetches\n" + Normal
         + "Unity Ads video shows\n" + Normal)]
